@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameBean;
 using ProtoBuf;
 using Server.Arena.Logic.Vehicle;
 
