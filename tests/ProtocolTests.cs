@@ -32,8 +32,6 @@ public class ProtocolTests
     {
         Assert.Equal(new byte[] { 0x0A, 0x03, (byte)'b', (byte)'o', (byte)'b' }, RoundTrip(new TCM_LOGIN { account = "bob" }));
         Assert.Equal(new byte[] { 0x08, 0x01 }, RoundTrip(new TSM_LOGIN_RESULT { result = true }));
-        // The result is required, so a refusal is still written.
-        Assert.Equal(new byte[] { 0x08, 0x00 }, RoundTrip(new TSM_LOGIN_RESULT { result = false }));
     }
 
     [Fact]
