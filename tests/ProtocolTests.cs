@@ -27,6 +27,14 @@ public class ProtocolTests
         return bytes;
     }
 
+    // Decodes one message's bytes as another type with the same layout: same values, same bytes.
+    static void AssertSameLayout<T>(object message, byte[] bytes)
+    {
+        var other = Decode<T>(bytes);
+        Assert.Equivalent(message, other, strict: true);
+        Assert.Equal(bytes, Encode(other));
+    }
+
     [Fact]
     public void Login_AccountAndResultTravelAsTheirTags()
     {
@@ -84,17 +92,19 @@ public class ProtocolTests
     {
         RoundTrip(new TEVENT_ID_SYN_STATE_ANGLE { Angle = 90.5f });
 
-        var move = RoundTrip(new TCM_SYN_STATE_MOVE { PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f });
-        Assert.Equal(35, move.Length);
-        Assert.Equal(move, RoundTrip(new TCM_SYN_STATE_RESET { PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f }));
-        Assert.Equal(move, RoundTrip(new TCM_SYN_STATE_STOP { PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f }));
+        var move = new TCM_SYN_STATE_MOVE { PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f };
+        var moveBytes = RoundTrip(move);
+        Assert.Equal(35, moveBytes.Length);
+        AssertSameLayout<TCM_SYN_STATE_RESET>(move, moveBytes);
+        AssertSameLayout<TCM_SYN_STATE_STOP>(move, moveBytes);
 
-        var serverMove = RoundTrip(new TSM_SYN_STATE_MOVE { RemoteID = 300, PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f });
-        Assert.Equal(38, serverMove.Length);
+        var serverMove = new TSM_SYN_STATE_MOVE { RemoteID = 300, PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f };
+        var serverMoveBytes = RoundTrip(serverMove);
+        Assert.Equal(38, serverMoveBytes.Length);
         // Each state field sits one tag higher: PosX follows RemoteID under tag 2, not 1.
-        Assert.Equal(new byte[] { 0x08, 0xAC, 0x02, 0x15 }, serverMove.Take(4));
-        Assert.Equal(serverMove, RoundTrip(new TSM_SYN_STATE_RESET { RemoteID = 300, PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f }));
-        Assert.Equal(serverMove, RoundTrip(new TSM_SYN_STATE_STOP { RemoteID = 300, PosX = 1.5f, PosY = -2f, PosZ = 3.25f, Angle = 45f, Speed = 0f, FireAngle = 10f, FireYawAngle = -5f }));
+        Assert.Equal(new byte[] { 0x08, 0xAC, 0x02, 0x15 }, serverMoveBytes.Take(4));
+        AssertSameLayout<TSM_SYN_STATE_RESET>(serverMove, serverMoveBytes);
+        AssertSameLayout<TSM_SYN_STATE_STOP>(serverMove, serverMoveBytes);
 
         Assert.Equal(10, RoundTrip(new TCM_SYN_FIRE_ROTATE { FireAngle = 12.5f, FireYawAngle = -3f }).Length);
         RoundTrip(new TSM_SYN_FIRE_ROTATE { RemoteID = 300, FireAngle = 12.5f, FireYawAngle = -3f });
