@@ -85,7 +85,7 @@ namespace PROTO_ARENA_LOGIC {
 
     /// <summary>
     /// Client-to-server shift command, laid out like TCM_MOVE_OPERATION but under its own contract
-    /// name, so the two can never be mixed up on decode.
+    /// name; the two encode to the same bytes, so only the command code tells them apart.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TCM_SHIFT_OPERATION")]
     public class TCM_SHIFT_OPERATION : global::ProtoBuf.IExtensible {
